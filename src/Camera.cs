@@ -1,0 +1,8 @@
+using OpenTK.Mathematics;
+
+namespace raytracer
+{
+    class Camera
+    {
+    }
+}

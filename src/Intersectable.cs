@@ -1,0 +1,9 @@
+using OpenTK.Mathematics;
+
+namespace raytracer
+{
+    interface Intersectable
+    {
+        public float Intersects(Ray ray);
+    }
+}

@@ -1,0 +1,10 @@
+using OpenTK.Mathematics;
+
+namespace raytracer
+{
+    class Intersection
+    {
+        public Intersectable intersectable;
+        public float t;
+    }
+}

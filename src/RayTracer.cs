@@ -1,0 +1,9 @@
+using System.Numerics;
+using OpenTK.Mathematics;
+
+namespace raytracer
+{
+    class RayTracer
+    {
+    }
+}

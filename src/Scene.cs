@@ -1,0 +1,7 @@
+using System.Numerics;
+using OpenTK.Mathematics;
+namespace raytracer
+{
+    class Scene {
+    }
+}
