@@ -13,5 +13,7 @@ namespace raytracer
         public float y;
         public Vector3 color;
         public Image<Rgba32> texture;
+
+        public float Intersects(Ray ray) => (y - ray.pos.Y) / ray.dir.Y;
     }
 }

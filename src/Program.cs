@@ -1,5 +1,5 @@
 using System.Numerics;
-using OpenTK.Graphics.OpenGL4;
+using OpenTK.Graphics.OpenGL;
 using OpenTK.Mathematics;
 using OpenTK.Windowing.Common;
 using OpenTK.Windowing.Desktop;
@@ -14,5 +14,16 @@ namespace raytracer
 {
     partial class Game : GameWindow
     {
+        Surface screen = new Surface { width = 640, height = 480, pixels = new int[640 * 480] };
+
+        static void Main() => new Game().Run();
+
+        protected override void OnLoad(EventArgs e) => new RayTracer().Render(screen);
+
+        protected override void OnRenderFrame(FrameEventArgs e)
+        {
+            GL.DrawPixels(screen.width, screen.height, PixelFormat.Bgra, PixelType.UnsignedByte, screen.pixels);
+            SwapBuffers();
+        }
     }
 }
