@@ -1,6 +1,5 @@
 // Stand-in: OpenTK 2.0.0 takes the place of OpenTK 4, whose namespaces the sources import.
 global using OpenTK;
-global using Vector3 = OpenTK.Vector3;
 
 namespace OpenTK.Mathematics { }
 namespace OpenTK.Windowing.Common { }
